@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -13,6 +12,8 @@ using Xunit;
 public class DataContractTests {
 
     private const string Namespace = "http://schemas.datacontract.org/2004/07/com.velrelix.suscripcionesdigitales.to";
+
+    private static readonly XName Email = XName.Get(XmlConvert.EncodeLocalName("<email>k__BackingField"), Namespace);
 
     private static XElement Write(object value) {
         using (MemoryStream stream = new MemoryStream()) {
@@ -33,14 +34,14 @@ public class DataContractTests {
         XElement cliente = Write(new ClienteTO { emailk__BackingField = "ana@example.com", ok = true });
 
         Assert.Equal(XName.Get("ClienteTO", Namespace), cliente.Name);
-        Assert.Equal("ana@example.com", (string)cliente.Element(XName.Get(XmlConvert.EncodeLocalName("<email>k__BackingField"), Namespace)));
+        Assert.Equal("ana@example.com", (string)cliente.Element(Email));
         Assert.Equal("true", (string)cliente.Element(XName.Get("ok", Namespace)));
     }
 
     [Fact]
     public void Reply_MissingARequiredMember_IsRefused() {
         XElement cliente = Write(new ClienteTO { emailk__BackingField = "ana@example.com" });
-        cliente.Element(XName.Get(XmlConvert.EncodeLocalName("<email>k__BackingField"), Namespace)).Remove();
+        cliente.Element(Email).Remove();
 
         Assert.Throws<SerializationException>(() => Read<ClienteTO>(cliente));
     }
@@ -55,7 +56,7 @@ public class DataContractTests {
         XElement enviado = Write(cliente);
 
         Assert.Equal("1200", (string)enviado.Element(XName.Get("puntos", Namespace)));
-        Assert.Equal("nuevo@example.com", (string)enviado.Element(XName.Get(XmlConvert.EncodeLocalName("<email>k__BackingField"), Namespace)));
+        Assert.Equal("nuevo@example.com", (string)enviado.Element(Email));
     }
 
     [Fact]
